@@ -26,7 +26,6 @@ namespace SustainScanPentagonFix
         }
         public static void SustainScanFix()
         {
-            var count = 0;
             // Passing true includes inactive objects, so scans that are not yet shown are still
             // covered.
             foreach (CP_Bioscan_Graphics component in Builder.CurrentFloor.GetComponentsInChildren<CP_Bioscan_Graphics>(true))
@@ -35,7 +34,6 @@ namespace SustainScanPentagonFix
                 {
                     if (t.name.ToLower().Contains("zone") && t.GetComponent<MeshRenderer>() != null && t.GetComponent<MeshRenderer>().material.name.ToLower().Contains("pentagon"))
                     {
-                        count++;
                         // Reading .material gives this renderer its own material copy, so the
                         // change stays on this renderer.
                         t.GetComponent<MeshRenderer>().material.SetTexture("_Mask", Texture2D.whiteTexture);
